@@ -617,4 +617,286 @@ namespace Rallatro.Api
         State = 6,
     }
 
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("NJsonSchema", "10.1.23.0 (Newtonsoft.Json v12.0.0.0)")]
+    
+    public enum CommunicationLink
+    {
+
+        [System.Runtime.Serialization.EnumMember(Value = @"None")]
+        None = 0,
+
+        [System.Runtime.Serialization.EnumMember(Value = @"ComPort")]
+        ComPort = 1,
+
+        [System.Runtime.Serialization.EnumMember(Value = @"Gsm")]
+        Gsm = 2,
+
+        [System.Runtime.Serialization.EnumMember(Value = @"Gprs")]
+        Gprs = 3,
+
+        [System.Runtime.Serialization.EnumMember(Value = @"Internet")]
+        Internet = 4,
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("NJsonSchema", "10.1.23.0 (Newtonsoft.Json v12.0.0.0)")]
+    
+    public enum EntityOperationType
+    {
+
+        [System.Runtime.Serialization.EnumMember(Value = @"Insert")]
+        Insert = 0,
+
+        [System.Runtime.Serialization.EnumMember(Value = @"Update")]
+        Update = 1,
+
+        [System.Runtime.Serialization.EnumMember(Value = @"Delete")]
+        Delete = 2,
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("NJsonSchema", "10.1.23.0 (Newtonsoft.Json v12.0.0.0)")]
+    
+    public enum FrequencyType
+    {
+
+        [System.Runtime.Serialization.EnumMember(Value = @"Daily")]
+        Daily = 0,
+
+        [System.Runtime.Serialization.EnumMember(Value = @"Weekly")]
+        Weekly = 1,
+
+        [System.Runtime.Serialization.EnumMember(Value = @"Monthly")]
+        Monthly = 2,
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("NJsonSchema", "10.1.23.0 (Newtonsoft.Json v12.0.0.0)")]
+    
+    public enum IncidentImportance
+    {
+
+        [System.Runtime.Serialization.EnumMember(Value = @"Info")]
+        Info = 0,
+
+        [System.Runtime.Serialization.EnumMember(Value = @"Warning")]
+        Warning = 1,
+
+        [System.Runtime.Serialization.EnumMember(Value = @"Error")]
+        Error = 2,
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("NJsonSchema", "10.1.23.0 (Newtonsoft.Json v12.0.0.0)")]
+    
+    public enum MapObjectAppearanceType
+    {
+
+        [System.Runtime.Serialization.EnumMember(Value = @"Normal")]
+        Normal = 0,
+
+        [System.Runtime.Serialization.EnumMember(Value = @"Incident")]
+        Incident = 1,
+
+        [System.Runtime.Serialization.EnumMember(Value = @"NoData")]
+        NoData = 2,
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("NJsonSchema", "10.1.23.0 (Newtonsoft.Json v12.0.0.0)")]
+    
+    public enum MeasurePointDisplayPressureType
+    {
+
+        [System.Runtime.Serialization.EnumMember(Value = @"Device")]
+        Device = 0,
+
+        [System.Runtime.Serialization.EnumMember(Value = @"Absolute")]
+        Absolute = 1,
+
+        [System.Runtime.Serialization.EnumMember(Value = @"Excess")]
+        Excess = 2,
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("NJsonSchema", "10.1.23.0 (Newtonsoft.Json v12.0.0.0)")]
+    
+    public enum MeasurePointState
+    {
+
+        [System.Runtime.Serialization.EnumMember(Value = @"Active")]
+        Active = 0,
+
+        [System.Runtime.Serialization.EnumMember(Value = @"Disabled")]
+        Disabled = 1,
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("NJsonSchema", "10.1.23.0 (Newtonsoft.Json v12.0.0.0)")]
+    
+    public enum MeasurePointType
+    {
+
+        [System.Runtime.Serialization.EnumMember(Value = @"Regular")]
+        Regular = 0,
+
+        [System.Runtime.Serialization.EnumMember(Value = @"Communal")]
+        Communal = 1,
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("NJsonSchema", "10.1.23.0 (Newtonsoft.Json v12.0.0.0)")]
+    
+    public enum MissingConsumptionCalculationMode
+    {
+
+        [System.Runtime.Serialization.EnumMember(Value = @"None")]
+        None = 0,
+
+        [System.Runtime.Serialization.EnumMember(Value = @"Average")]
+        Average = 1,
+
+        [System.Runtime.Serialization.EnumMember(Value = @"Contract")]
+        Contract = 2,
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("NJsonSchema", "10.1.23.0 (Newtonsoft.Json v12.0.0.0)")]
+    
+    public enum PollTaskState
+    {
+
+        [System.Runtime.Serialization.EnumMember(Value = @"Waiting")]
+        Waiting = 0,
+
+        [System.Runtime.Serialization.EnumMember(Value = @"Running")]
+        Running = 1,
+
+        [System.Runtime.Serialization.EnumMember(Value = @"Completed")]
+        Completed = 2,
+
+        [System.Runtime.Serialization.EnumMember(Value = @"Stopped")]
+        Stopped = 3,
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("NJsonSchema", "10.1.23.0 (Newtonsoft.Json v12.0.0.0)")]
+    
+    public enum PollTaskType
+    {
+
+        [System.Runtime.Serialization.EnumMember(Value = @"Regular")]
+        Regular = 0,
+
+        [System.Runtime.Serialization.EnumMember(Value = @"Manual")]
+        Manual = 1,
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("NJsonSchema", "10.1.23.0 (Newtonsoft.Json v12.0.0.0)")]
+    
+    public enum PressureType
+    {
+
+        [System.Runtime.Serialization.EnumMember(Value = @"Absolute")]
+        Absolute = 0,
+
+        [System.Runtime.Serialization.EnumMember(Value = @"Excess")]
+        Excess = 1,
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("NJsonSchema", "10.1.23.0 (Newtonsoft.Json v12.0.0.0)")]
+    
+    public enum RallatroLicenseType
+    {
+
+        [System.Runtime.Serialization.EnumMember(Value = @"Demo")]
+        Demo = 0,
+
+        [System.Runtime.Serialization.EnumMember(Value = @"Full")]
+        Full = 1,
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("NJsonSchema", "10.1.23.0 (Newtonsoft.Json v12.0.0.0)")]
+    
+    public enum ReportingHourMode
+    {
+
+        [System.Runtime.Serialization.EnumMember(Value = @"HourStart")]
+        HourStart = 0,
+
+        [System.Runtime.Serialization.EnumMember(Value = @"HourEnd")]
+        HourEnd = 1,
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("NJsonSchema", "10.1.23.0 (Newtonsoft.Json v12.0.0.0)")]
+    
+    public enum ResourceKind
+    {
+
+        [System.Runtime.Serialization.EnumMember(Value = @"None")]
+        None = 0,
+
+        [System.Runtime.Serialization.EnumMember(Value = @"Water")]
+        Water = 1,
+
+        [System.Runtime.Serialization.EnumMember(Value = @"Heat")]
+        Heat = 2,
+
+        [System.Runtime.Serialization.EnumMember(Value = @"Gas")]
+        Gas = 3,
+
+        [System.Runtime.Serialization.EnumMember(Value = @"Steam")]
+        Steam = 4,
+
+        [System.Runtime.Serialization.EnumMember(Value = @"Electricity")]
+        Electricity = 5,
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("NJsonSchema", "10.1.23.0 (Newtonsoft.Json v12.0.0.0)")]
+    [System.Flags]
+    public enum SystemType
+    {
+
+        [System.Runtime.Serialization.EnumMember(Value = @"None")]
+        None = 0,
+
+        [System.Runtime.Serialization.EnumMember(Value = @"Heat")]
+        Heat = 1,
+
+        [System.Runtime.Serialization.EnumMember(Value = @"HotWater")]
+        HotWater = 2,
+
+        [System.Runtime.Serialization.EnumMember(Value = @"ColdWater")]
+        ColdWater = 4,
+
+        [System.Runtime.Serialization.EnumMember(Value = @"Gas")]
+        Gas = 8,
+
+        [System.Runtime.Serialization.EnumMember(Value = @"Steam")]
+        Steam = 16,
+
+        [System.Runtime.Serialization.EnumMember(Value = @"Electricity")]
+        Electricity = 32,
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("NJsonSchema", "10.1.23.0 (Newtonsoft.Json v12.0.0.0)")]
+    
+    public enum TaskCompletionCode
+    {
+
+        [System.Runtime.Serialization.EnumMember(Value = @"Success")]
+        Success = 0,
+
+        [System.Runtime.Serialization.EnumMember(Value = @"Failure")]
+        Failure = 1,
+
+        [System.Runtime.Serialization.EnumMember(Value = @"Canceled")]
+        Canceled = 2,
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("NJsonSchema", "10.1.23.0 (Newtonsoft.Json v12.0.0.0)")]
+    
+    public enum TotalsRecordAttributes
+    {
+
+        [System.Runtime.Serialization.EnumMember(Value = @"Calculated")]
+        Calculated = 0,
+
+        [System.Runtime.Serialization.EnumMember(Value = @"Estimated")]
+        Estimated = 1,
+
+        [System.Runtime.Serialization.EnumMember(Value = @"Manual")]
+        Manual = 2,
+    }
+
 }

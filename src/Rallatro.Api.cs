@@ -123,6 +123,28 @@ namespace Rallatro.Api {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("NJsonSchema", "10.1.23.0 (Newtonsoft.Json v12.0.0.0)")]
+    public class DeviceChannelObject {
+        
+        /// <summary>
+        /// Идентификатор точки учета
+        /// </summary>
+        [Newtonsoft.Json.JsonPropertyAttribute("measurePointId", Required=Newtonsoft.Json.Required.DisallowNull, NullValueHandling=Newtonsoft.Json.NullValueHandling.Ignore)]
+        public int MeasurePointId { get; set; }
+        
+        /// <summary>
+        /// Идентификатор прибора
+        /// </summary>
+        [Newtonsoft.Json.JsonPropertyAttribute("equipmentId", Required=Newtonsoft.Json.Required.Default, NullValueHandling=Newtonsoft.Json.NullValueHandling.Ignore)]
+        public int? EquipmentId { get; set; }
+        
+        /// <summary>
+        /// Номер канала
+        /// </summary>
+        [Newtonsoft.Json.JsonPropertyAttribute("channelNumber", Required=Newtonsoft.Json.Required.DisallowNull, NullValueHandling=Newtonsoft.Json.NullValueHandling.Ignore)]
+        public int ChannelNumber { get; set; }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("NJsonSchema", "10.1.23.0 (Newtonsoft.Json v12.0.0.0)")]
     public class MeasurePointCalcAndStorageObject {
         
         /// <summary>
@@ -627,5 +649,137 @@ namespace Rallatro.Api {
         [Newtonsoft.Json.JsonPropertyAttribute("incidentType", Required=Newtonsoft.Json.Required.DisallowNull, NullValueHandling=Newtonsoft.Json.NullValueHandling.Ignore)]
         [Newtonsoft.Json.JsonConverterAttribute(typeof(Newtonsoft.Json.Converters.StringEnumConverter))]
         public IncidentType IncidentType { get; set; }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("NJsonSchema", "10.1.23.0 (Newtonsoft.Json v12.0.0.0)")]
+    public class Equipment {
+        
+        /// <summary>
+        /// Идентификатор
+        /// </summary>
+        [Newtonsoft.Json.JsonPropertyAttribute("id", Required=Newtonsoft.Json.Required.DisallowNull, NullValueHandling=Newtonsoft.Json.NullValueHandling.Ignore)]
+        public int Id { get; set; }
+        
+        /// <summary>
+        /// Название
+        /// </summary>
+        [Newtonsoft.Json.JsonPropertyAttribute("title", Required=Newtonsoft.Json.Required.DisallowNull, NullValueHandling=Newtonsoft.Json.NullValueHandling.Ignore)]
+        public string Title { get; set; }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("NJsonSchema", "10.1.23.0 (Newtonsoft.Json v12.0.0.0)")]
+    public class EquipmentModel {
+        
+        /// <summary>
+        /// Идентификатор
+        /// </summary>
+        [Newtonsoft.Json.JsonPropertyAttribute("id", Required=Newtonsoft.Json.Required.DisallowNull, NullValueHandling=Newtonsoft.Json.NullValueHandling.Ignore)]
+        public int Id { get; set; }
+        
+        /// <summary>
+        /// Название
+        /// </summary>
+        [Newtonsoft.Json.JsonPropertyAttribute("title", Required=Newtonsoft.Json.Required.DisallowNull, NullValueHandling=Newtonsoft.Json.NullValueHandling.Ignore)]
+        public string Title { get; set; }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("NJsonSchema", "10.1.23.0 (Newtonsoft.Json v12.0.0.0)")]
+    public class Node {
+        
+        /// <summary>
+        /// Идентификатор
+        /// </summary>
+        [Newtonsoft.Json.JsonPropertyAttribute("id", Required=Newtonsoft.Json.Required.DisallowNull, NullValueHandling=Newtonsoft.Json.NullValueHandling.Ignore)]
+        public int Id { get; set; }
+        
+        /// <summary>
+        /// Название
+        /// </summary>
+        [Newtonsoft.Json.JsonPropertyAttribute("title", Required=Newtonsoft.Json.Required.DisallowNull, NullValueHandling=Newtonsoft.Json.NullValueHandling.Ignore)]
+        public string Title { get; set; }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("NJsonSchema", "10.1.23.0 (Newtonsoft.Json v12.0.0.0)")]
+    public class Territory {
+        
+        /// <summary>
+        /// Идентификатор
+        /// </summary>
+        [Newtonsoft.Json.JsonPropertyAttribute("id", Required=Newtonsoft.Json.Required.DisallowNull, NullValueHandling=Newtonsoft.Json.NullValueHandling.Ignore)]
+        public int Id { get; set; }
+        
+        /// <summary>
+        /// Название
+        /// </summary>
+        [Newtonsoft.Json.JsonPropertyAttribute("title", Required=Newtonsoft.Json.Required.DisallowNull, NullValueHandling=Newtonsoft.Json.NullValueHandling.Ignore)]
+        public string Title { get; set; }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("NJsonSchema", "10.1.23.0 (Newtonsoft.Json v12.0.0.0)")]
+    public class DataParameterValue {
+        
+        /// <summary>
+        /// Параметр/Ресурс измерения
+        /// </summary>
+        [Newtonsoft.Json.JsonPropertyAttribute("parameter", Required=Newtonsoft.Json.Required.DisallowNull, NullValueHandling=Newtonsoft.Json.NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonConverterAttribute(typeof(Newtonsoft.Json.Converters.StringEnumConverter))]
+        public DataParameter Parameter { get; set; }
+        
+        /// <summary>
+        /// Значение
+        /// </summary>
+        [Newtonsoft.Json.JsonPropertyAttribute("value", Required=Newtonsoft.Json.Required.DisallowNull, NullValueHandling=Newtonsoft.Json.NullValueHandling.Ignore)]
+        public float Value { get; set; }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("NJsonSchema", "10.1.23.0 (Newtonsoft.Json v12.0.0.0)")]
+    public class MeasurePointDataConsumptionRecord {
+        
+        /// <summary>
+        /// Дата и время записи
+        /// </summary>
+        [Newtonsoft.Json.JsonPropertyAttribute("dateTime", Required=Newtonsoft.Json.Required.DisallowNull, NullValueHandling=Newtonsoft.Json.NullValueHandling.Ignore)]
+        public System.DateTimeOffset DateTime { get; set; }
+        
+        /// <summary>
+        /// Значения параметров
+        /// </summary>
+        [Newtonsoft.Json.JsonPropertyAttribute("values", Required=Newtonsoft.Json.Required.Default, NullValueHandling=Newtonsoft.Json.NullValueHandling.Ignore)]
+        public System.Collections.Generic.ICollection<DataParameterValue> Values { get; set; }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("NJsonSchema", "10.1.23.0 (Newtonsoft.Json v12.0.0.0)")]
+    public class UnitOfMeasurementObject {
+        
+        /// <summary>
+        /// Параметр/Ресурс измерения
+        /// </summary>
+        [Newtonsoft.Json.JsonPropertyAttribute("parameter", Required=Newtonsoft.Json.Required.DisallowNull, NullValueHandling=Newtonsoft.Json.NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonConverterAttribute(typeof(Newtonsoft.Json.Converters.StringEnumConverter))]
+        public DataParameter Parameter { get; set; }
+        
+        /// <summary>
+        /// Единица измерения
+        /// </summary>
+        [Newtonsoft.Json.JsonPropertyAttribute("unit", Required=Newtonsoft.Json.Required.DisallowNull, NullValueHandling=Newtonsoft.Json.NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonConverterAttribute(typeof(Newtonsoft.Json.Converters.StringEnumConverter))]
+        public Unit Unit { get; set; }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("NJsonSchema", "10.1.23.0 (Newtonsoft.Json v12.0.0.0)")]
+    public partial class MeasuredParameterUnitCollection : System.Collections.ObjectModel.Collection<UnitOfMeasurementObject> {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("NJsonSchema", "10.1.23.0 (Newtonsoft.Json v12.0.0.0)")]
+    public class SaveConsumptionParameters {
+        
+        [Newtonsoft.Json.JsonPropertyAttribute("monthArchive", Required=Newtonsoft.Json.Required.Default, NullValueHandling=Newtonsoft.Json.NullValueHandling.Ignore)]
+        public System.Collections.Generic.ICollection<MeasurePointDataConsumptionRecord> MonthArchive { get; set; }
+        
+        [Newtonsoft.Json.JsonPropertyAttribute("dayArchive", Required=Newtonsoft.Json.Required.Default, NullValueHandling=Newtonsoft.Json.NullValueHandling.Ignore)]
+        public System.Collections.Generic.ICollection<MeasurePointDataConsumptionRecord> DayArchive { get; set; }
+        
+        [Newtonsoft.Json.JsonPropertyAttribute("hourArchive", Required=Newtonsoft.Json.Required.Default, NullValueHandling=Newtonsoft.Json.NullValueHandling.Ignore)]
+        public System.Collections.Generic.ICollection<MeasurePointDataConsumptionRecord> HourArchive { get; set; }
     }
 }
