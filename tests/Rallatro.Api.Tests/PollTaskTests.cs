@@ -14,7 +14,7 @@ public class PollTaskTests
              "lastAttemptResultCode": "Failure", "attempt": 2, "maxAttempts": 3,
              "schedule": {"enabled": true, "freqType": "Weekly", "freqInterval": 1, "startTime": 120, "endTime": 300},
              "measurePoints": [
-               {"taskId": 21, "measurePointId": 11, "requestedDataMask": "Hour", "autoPollStartDate": "2026-11-01T00:00:00+03:00"},
+               {"taskId": 21, "measurePointId": 11, "requestedDataMask": "Day, Hour", "autoPollStartDate": "2026-11-01T00:00:00+03:00"},
                {"taskId": 21, "measurePointId": 12, "requestedDataMask": "Totals", "autoPollStartDate": "2026-11-02T00:00:00+03:00"}]}
             """);
 
@@ -24,9 +24,10 @@ public class PollTaskTests
         Assert.Equal((2, 3), (task.Attempt, task.MaxAttempts));
         Assert.Equal((true, FrequencyType.Weekly, 120, 300),
             (task.Schedule.Enabled, task.Schedule.FreqType, task.Schedule.StartTime, task.Schedule.EndTime));
-        Assert.Equal(new[] { (11, DeviceDataType.Hour, new DateTimeOffset(2026, 11, 1, 0, 0, 0, TimeSpan.FromHours(3))),
+        Assert.Equal(new[] { (11, DeviceDataType.Day | DeviceDataType.Hour, new DateTimeOffset(2026, 11, 1, 0, 0, 0, TimeSpan.FromHours(3))),
                              (12, DeviceDataType.Totals, new DateTimeOffset(2026, 11, 2, 0, 0, 0, TimeSpan.FromHours(3))) },
             task.MeasurePoints.Select(p => (p.MeasurePointId, p.RequestedDataMask, p.AutoPollStartDate)));
+        Assert.Contains("\"requestedDataMask\":\"Day, Hour\"", JsonConvert.SerializeObject(task));
 
         var backup = JsonConvert.DeserializeObject<BackupPollSettings>("""{"enabled": true, "connectionId": 4, "startTime": 90}""");
         Assert.Equal((true, 4, 90), (backup.Enabled, backup.ConnectionId, backup.StartTime));
