@@ -8,7 +8,7 @@ namespace ImportTemperatureMeteoInfo
     /// <summary>
     /// Readers are disposable, so wrap each one in a using block.
     /// </summary>
-    interface ITempertatureReader : IDisposable
+    interface ITemperatureReader : IDisposable
     {
         Task<List<TemperatureRecord>> ReadTemperatures(string city, int cityUtcOffset, DateTime from, DateTime to);
     }
